@@ -1,0 +1,10 @@
+/// <summary>
+/// Opaque 232-byte native type; its size must match the native definition.
+/// </summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 232)]
+[Microsoft.VisualC.DebugInfoInPDB]
+[Microsoft.VisualC.MiscellaneousBits(64)]
+[System.Runtime.CompilerServices.NativeCppClass]
+internal struct CBitmapButton {
+    private long data;
+}

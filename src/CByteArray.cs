@@ -1,0 +1,10 @@
+/// <summary>
+/// Opaque 40-byte native type; its size must match the native definition.
+/// </summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 40)]
+[Microsoft.VisualC.MiscellaneousBits(64)]
+[System.Runtime.CompilerServices.NativeCppClass]
+[Microsoft.VisualC.DebugInfoInPDB]
+internal struct CByteArray {
+    private long data;
+}

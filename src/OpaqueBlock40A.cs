@@ -1,0 +1,11 @@
+/// <summary>
+/// Opaque 40-byte native block; only its size matters to managed code.
+/// </summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 40)]
+[System.Runtime.CompilerServices.UnsafeValueType]
+[Microsoft.VisualC.DebugInfoInPDB]
+[System.Runtime.CompilerServices.NativeCppClass]
+[Microsoft.VisualC.MiscellaneousBits(65)]
+internal struct OpaqueBlock40A {
+    private long data;
+}

@@ -1,0 +1,11 @@
+/// <summary>
+/// Opaque 62-byte native block; only its size matters to managed code.
+/// </summary>
+[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 62)]
+[System.Runtime.CompilerServices.NativeCppClass]
+[Microsoft.VisualC.MiscellaneousBits(65)]
+[Microsoft.VisualC.DebugInfoInPDB]
+[System.Runtime.CompilerServices.UnsafeValueType]
+internal struct OpaqueBlock62 {
+    private long data;
+}
