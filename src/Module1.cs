@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
@@ -62,7 +63,14 @@ internal static class Module1 {
     /// Opens the help file beside the add-in's assembly with the shell.
     /// </summary>
     internal static void akp() {
-        Process.Start(Path.Combine(Path.GetDirectoryName(typeof(Module1).Assembly.Location), "Help.html"));
+        string help = Path.Combine(Path.GetDirectoryName(typeof(Module1).Assembly.Location), "Help.html");
+        if (Environment.OSVersion.Platform == PlatformID.Unix) {
+            // Mono's shell execute does not hand a document to the desktop's opener: call it directly.
+            Process.Start("xdg-open", "\"" + help + "\"");
+        }
+        else {
+            Process.Start(help);
+        }
     }
 
     internal static unsafe void aky(ATL.NativeValue* target, ATL.NativeValue* source) {
