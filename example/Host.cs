@@ -26,7 +26,6 @@ namespace ExampleHost {
                 Command command = Command.GetCommand(name);
                 ToolStripButton button = new ToolStripButton(command.Text, command.Image, delegate { command.Execute(); });
                 button.ToolTipText = command.Hint;
-                button.TextImageRelation = TextImageRelation.ImageAboveText;
                 strip.Items.Add(button);
             }
             Form form = new Form();

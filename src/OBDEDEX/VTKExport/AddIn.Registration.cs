@@ -23,8 +23,8 @@ namespace OBDEDEX.VTKExport {
                 form.FormBorderStyle = FormBorderStyle.FixedDialog;
                 form.StartPosition = FormStartPosition.CenterScreen;
                 form.ClientSize = new System.Drawing.Size(300, 110);
-                form.Controls.Add(new Label { Text = "Name:", Left = 10, Top = 13, Width = 100 });
-                form.Controls.Add(new Label { Text = "Registration code:", Left = 10, Top = 43, Width = 100 });
+                form.Controls.Add(new Label { Text = "Name:", Left = 10, Top = 13, AutoSize = true });
+                form.Controls.Add(new Label { Text = "Registration code:", Left = 10, Top = 43, AutoSize = true });
                 name.SetBounds(115, 10, 175, 20);
                 code.SetBounds(115, 40, 175, 20);
                 ok.Text = "OK";
