@@ -7,14 +7,12 @@ namespace SpaceClaim.Api.V4 {
     public class Command {
         private static readonly Dictionary<string, Command> commands = new Dictionary<string, Command>();
 
-        private Command(string name) {
-            this.Name = name;
+        private Command() {
         }
 
         public event EventHandler<EventArgs> Updating;
         public event EventHandler<EventArgs> Executing;
 
-        public string Name { get; private set; }
         public string Text { get; set; }
         public string Hint { get; set; }
         public bool Journal { get; set; }
@@ -25,7 +23,7 @@ namespace SpaceClaim.Api.V4 {
         /// Registers a new command under its name, replacing one of the same name.
         /// </summary>
         public static Command Create(string name) {
-            Command command = new Command(name);
+            Command command = new Command();
             commands[name] = command;
             return command;
         }

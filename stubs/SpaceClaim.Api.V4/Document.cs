@@ -32,12 +32,11 @@ namespace SpaceClaim.Api.V4 {
         public Part MainPart { get; private set; }
 
         /// <summary>
-        /// Reads an ASCII STL file: each "solid NAME ... endsolid" becomes a design body named NAME
-        /// holding its triangles. Opens a window on the document and makes it the active window.
+        /// Reads an ASCII STL file: each "solid ... endsolid" becomes a design body holding its
+        /// triangles. Opens a window on the document and makes it the active window.
         /// </summary>
         public static Document Open(string path) {
             Document document = new Document();
-            string name = null;
             List<Point> points = null;
             foreach (string line in File.ReadAllLines(path)) {
                 string[] words = line.Trim().Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
@@ -45,14 +44,13 @@ namespace SpaceClaim.Api.V4 {
                     continue;
                 }
                 if (words[0] == "solid") {
-                    name = string.Join(" ", words, 1, words.Length - 1);
                     points = new List<Point>();
                 }
                 else if (words[0] == "vertex") {
                     points.Add(new Point(Parse(words[1]), Parse(words[2]), Parse(words[3])));
                 }
                 else if (words[0] == "endsolid") {
-                    document.MainPart.Bodies.Add(new DesignBody(name, new Body(points)));
+                    document.MainPart.Bodies.Add(new DesignBody(new Body(points)));
                 }
             }
             Window.Open(document);
@@ -73,12 +71,10 @@ namespace SpaceClaim.Api.V4 {
     }
 
     public class DesignBody {
-        internal DesignBody(string name, Body shape) {
-            this.Name = name;
+        internal DesignBody(Body shape) {
             this.Shape = shape;
         }
 
-        public string Name { get; private set; }
         public Body Shape { get; private set; }
     }
 }
