@@ -23,7 +23,6 @@ namespace VTKExport.Tests {
         public void Dispose() {
             Directory.Delete(this.folder, true);
             Registry.CurrentUser.DeleteSubKeyTree(CommandTests.Key, false);
-            Window.ActiveWindow = null;
         }
 
         [Fact]
