@@ -31,18 +31,14 @@ namespace OBDEDEX.VTKExport {
         /// stream is null and the reader constructor throws.
         /// </summary>
         public virtual string GetCustomUI() {
-            System.IO.StreamReader s = null;
-            string result;
-            s = new System.IO.StreamReader(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("Ribbon.xml"));
+            System.IO.StreamReader reader = new System.IO.StreamReader(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("Ribbon.xml"));
             try{
-                result = s.ReadToEnd();
+                return reader.ReadToEnd();
             }
             finally {
                 // Disposing the reader also closes the manifest stream, even when reading throws.
-                s.Dispose();
+                reader.Dispose();
             }
-
-            return result;
         }
         
         /// <summary>
